@@ -11,20 +11,10 @@ namespace OpenWorld.Adapter.Boi
 {
 	internal static class BaanServer
 	{
-		private static string[] s_functions = {
-			"tdboidll320050.showsalesorderinvoice",
-			"tdboidll320050.showsalesorderadvancedshipmentnotice",
-			"tdboidll320050.showsalesorderacknowledgment"
-		};
-
 		// Answers the function's element holding one record set with the order whose orno is iorno and its
 		// lines in pono order, or holding one BaanErrorDoc where no order has that number.
 		internal static string call(string function, Dictionary<string, string> parameters)
 		{
-			if (!s_functions.Contains(function))
-			{
-				throw new ArgumentException("Baan DLL function not known: " + function);
-			}
 			string file = Environment.GetEnvironmentVariable("BAAN_DATA")
 				?? throw new InvalidOperationException("BAAN_DATA names no Baan data file");
 			XElement data = XElement.Load(file);
