@@ -26,7 +26,7 @@ namespace OpenWorld.Adapter.Boi
 	{
 		internal string function;
 		internal Type returnType;
-		internal BaanDllCallParameterSpec[] parameters = new BaanDllCallParameterSpec[0];
+		internal BaanDllCallParameterSpec[] parameters;
 
 		public BaanDllCallSpec(string dll, string function, object reserved, string answerName, Type returnType)
 		{

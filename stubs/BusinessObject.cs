@@ -172,14 +172,14 @@ namespace OpenWorld.Adapter.Boi
 					bo.members[tag[0]] = child.Value;
 					continue;
 				}
-				BusinessObject element_bo = fromXml(child, bo.type.typeElements[tag[2]].AssemblyQualifiedName);
+				BusinessObject elementObject = fromXml(child, bo.type.typeElements[tag[2]].AssemblyQualifiedName);
 				if (tag[1] == -1)
 				{
-					bo.members[tag[0]] = element_bo;
+					bo.members[tag[0]] = elementObject;
 				}
 				else
 				{
-					bo.vectors[tag[1]].Add(element_bo);
+					bo.vectors[tag[1]].Add(elementObject);
 				}
 			}
 			return bo;
