@@ -26,6 +26,7 @@ public class SalesOrderTests
 		Assert.Equal("2026-12-01", order.getOrderDate());
 		Assert.Equal("EUR", order.getOrderCurrency());
 		Assert.False(order.hasReferenceA());
+		Assert.Equal("Dock 4", order.getShipToAddressStreet2());
 		Assert.Equal(2, order.getOrderText().sizeTextValue());
 		Assert.Equal("second", order.getOrderText().getTextValueAt(1).getText());
 

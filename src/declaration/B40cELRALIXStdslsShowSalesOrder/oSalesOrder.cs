@@ -65,7 +65,7 @@ public class oSalesOrder : BusinessObject
 
     private static string TAG_ShipToAddressStreet1 = "shiptonamc";
 
-    private static string TAG_ShipToAddressStreet2 = "shipttonamd";
+    private static string TAG_ShipToAddressStreet2 = "shiptonamd";
 
     private static string TAG_ShipToAddressCity1 = "shiptoname";
 
