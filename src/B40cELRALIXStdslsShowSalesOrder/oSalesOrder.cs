@@ -170,7 +170,7 @@ public class oSalesOrder : BusinessObject
 
     private static int s_typeCount = 2;
 
-    private static System.Type[] s_typeElements = new System.Type[2];
+    private static System.Type[] s_typeElements = new System.Type[s_typeCount];
 
     public oSalesOrder() :
         base(_TYPE_NAME)
