@@ -42,9 +42,8 @@ public class TextValue : BusinessObject
 
 	public string getText()
 	{
-		string val = (string)(getPrimalMember(TypeCode.String, m_Text, null,
+		return (string)(getPrimalMember(TypeCode.String, m_Text, null,
 												true));
-		return (val);
 	}
 	
 	public bool hasText()
